@@ -46,8 +46,8 @@ public class UIManager : MonoBehaviour
         // Both music objects are found by name among the main camera's children.
         AudioSource audioSource = Camera.main.transform.Find("AudioObject").GetComponent<AudioSource>();
         audioSource.mute = true;
-        AudioSource Gamemusic = Camera.main.transform.Find("GameOverMusic").GetComponent<AudioSource>();
-        Gamemusic.enabled = true;
+        AudioSource gameOverMusic = Camera.main.transform.Find("GameOverMusic").GetComponent<AudioSource>();
+        gameOverMusic.enabled = true;
     }
 
     public void Replay()
